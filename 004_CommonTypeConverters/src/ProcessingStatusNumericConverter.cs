@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using Common.TypeConverters;
+using Common.Types;
+
+namespace Common.TypeConverters
+{
+    public class ProcessingStatusNumericConverter : Common.TypeConverters.NumericConverter
+    {
+        public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            ProcessingStatus returnValue = new ProcessingStatus();
+
+            switch (value.GetType().FullName)
+            {
+                case "System.Int16":
+                case "System.UInt16":
+                    returnValue = (ProcessingStatus)value;
+                    break;
+
+                // Return null if the value is a DBNull
+                case "System.DBNull":
+                    return null;
+
+                default:
+                    throw new NotSupportedException("Conversion from a value of type '" + value.GetType().ToString() + "' to ProcessingStatus isn't supported");
+            }
+
+            return returnValue;
+        }
+
+        public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
+        {
+            ProcessingStatus returnValue = new ProcessingStatus();
+            return returnValue;
+        }
+
+        public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destinationType)
+        {
+            if (value == null)
+                throw new ArgumentNullException("value", "Value can't be null");
+
+            if (!(value is ProcessingStatus))
+                throw new ArgumentException("Value isn't of type boolean", "value");
+
+
+            switch (destinationType.FullName)
+            {
+                case "System.Int16":
+                    return (Int16)value;
+
+                case "System.UInt16":
+                    return (UInt16)value;
+
+                default:
+                    throw new NotSupportedException("Conversion to a value of type '" + destinationType.ToString() + "' isn't supported");
+            }
+        }
+    }
+}
