@@ -120,7 +120,7 @@ namespace AesCryptoString
             baseKey = ConfigurationManager.AppSettings.Get("BaseKey");
             if (baseKey == null) throw new CryptographicException("BaseKey not found in appconfig");
             
-            baseRegistry = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, machine).OpenSubKey(baseKey);
+            baseRegistry = (String.Equals(machine, "localhost", StringComparison.OrdinalIgnoreCase) ? Microsoft.Win32.Registry.LocalMachine : Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, machine)).OpenSubKey(baseKey);
             if (baseRegistry == null) throw new CryptographicException("Base registry key was not found");
 
             //get the current version from the registry

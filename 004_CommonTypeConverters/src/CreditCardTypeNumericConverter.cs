@@ -11,13 +11,13 @@ namespace Common.TypeConverters
     {
         public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
         {
-            CreditCardType returnValue = CreditCardType.Visa;
+            CreditCardType returnValue = CreditCardType.VISA;
 
             switch (value.GetType().FullName)
             {
                 case "System.Int16":
                 case "System.UInt16":
-                    returnValue = (CreditCardType)value;
+                    returnValue = (CreditCardType)Convert.ToInt16(value);
                     break;
 
                 // Return null if the value is a DBNull
@@ -33,7 +33,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            CreditCardType returnValue = CreditCardType.Visa;
+            CreditCardType returnValue = CreditCardType.VISA;
             return returnValue;
         }
 
@@ -52,7 +52,7 @@ namespace Common.TypeConverters
                     return (Int16)value;
 
                 case "System.UInt16":
-                    return (UInt16)value;
+                    return (UInt16)(Int16)value;
 
                 default:
                     throw new NotSupportedException("Conversion to a value of type '" + destinationType.ToString() + "' isn't supported");

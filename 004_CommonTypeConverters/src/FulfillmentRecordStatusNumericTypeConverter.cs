@@ -18,7 +18,7 @@ namespace Common.TypeConverters
             {
                 case "System.Int16":
                 case "System.UInt16":
-                    returnValue = (FulfillmentRecordStatus)value;
+                    returnValue = (FulfillmentRecordStatus)Convert.ToInt16(value);
                     break;
 
                 default:
@@ -30,7 +30,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            FulfillmentRecordStatus returnValue = FulfillmentRecordStatus.AwaitingFundingFlash;
+            FulfillmentRecordStatus returnValue = FulfillmentRecordStatus.Pending;
             return returnValue;
         }
 
@@ -48,7 +48,7 @@ namespace Common.TypeConverters
                     return (Int16)value;
 
                 case "System.UInt16":
-                    return (UInt16)value;
+                    return (UInt16)(Int16)value;
 
                 default:
                     throw new NotSupportedException("Conversion to a value of type '" + destinationType.ToString() + "' isn't supported");

@@ -11,13 +11,13 @@ namespace Common.TypeConverters
     {
         public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
         {
-            PersonixGeneratePinEnum returnValue = PersonixGeneratePinEnum.Invalid;
+            PersonixGeneratePinEnum returnValue = PersonixGeneratePinEnum.NoPINGenerated;
 
             switch (value.GetType().FullName)
             {
                 case "System.Int16":
                 case "System.UInt16":
-                    returnValue = (PersonixGeneratePinEnum)value;
+                    returnValue = (PersonixGeneratePinEnum)Convert.ToInt16(value);
                     break;
 
                 // Return null if the value is a DBNull
@@ -33,7 +33,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            PersonixGeneratePinEnum returnValue = PersonixGeneratePinEnum.Invalid;
+            PersonixGeneratePinEnum returnValue = PersonixGeneratePinEnum.NoPINGenerated;
             return returnValue;
         }
 
@@ -58,7 +58,7 @@ namespace Common.TypeConverters
                     return (Int16)value;
 
                 case "System.UInt16":
-                    return (UInt16)value;
+                    return (UInt16)(Int16)value;
 
                 // Return the type nullable equalivent for null
                 case "System.DBNull":

@@ -17,7 +17,7 @@ namespace Common.TypeConverters
             {
                 case "System.Int16":
                 case "System.UInt16":
-                    returnValue = (PersonixRushFlag)value;
+                    returnValue = (PersonixRushFlag)Convert.ToInt16(value);
                     break;
 
                 // Return null if the value is a DBNull
@@ -52,7 +52,7 @@ namespace Common.TypeConverters
                     return (Int16)value;
 
                 case "System.UInt16":
-                    return (UInt16)value;
+                    return (UInt16)(Int16)value;
 
                 default:
                     throw new NotSupportedException("Conversion to a value of type '" + destinationType.ToString() + "' isn't supported");

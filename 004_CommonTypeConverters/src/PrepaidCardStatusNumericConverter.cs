@@ -17,7 +17,7 @@ namespace Common.TypeConverters
             {
                 case "System.Int16":
                 case "System.UInt16":
-                    returnValue = (PrepaidCardStatus)value;
+                    returnValue = (PrepaidCardStatus)Convert.ToInt16(value);
                     break;
                 default:
                     throw new NotSupportedException("Conversion from a value of type '" + value.GetType().ToString() + "' to PrepaidCardStatus isn't supported");
@@ -28,7 +28,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            PrepaidCardStatus returnValue = PrepaidCardStatus.Active;
+            PrepaidCardStatus returnValue = PrepaidCardStatus.Good;
             return returnValue;
         }
 
@@ -47,7 +47,7 @@ namespace Common.TypeConverters
                     return (Int16)value;
 
                 case "System.UInt16":
-                    return (UInt16)value;
+                    return (UInt16)(Int16)value;
 
                 default:
                     throw new NotSupportedException("Conversion to a value of type '" + destinationType.ToString() + "' isn't supported");

@@ -11,13 +11,13 @@ namespace Common.TypeConverters
     {
         public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
         {
-            TransactionType returnValue = TransactionType.MerchantRefund;
+            TransactionType returnValue = TransactionType.Undefined;
 
             switch (value.GetType().FullName)
             {
                 case "System.Int16":
                 case "System.UInt16":
-                    returnValue = (TransactionType)value;
+                    returnValue = (TransactionType)Convert.ToInt16(value);
                     break;
 
                 default:
@@ -29,7 +29,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            TransactionType returnValue = TransactionType.MerchantRefund;
+            TransactionType returnValue = TransactionType.Undefined;
             return returnValue;
         }
 
@@ -48,7 +48,7 @@ namespace Common.TypeConverters
                     return (Int16)value;
 
                 case "System.UInt16":
-                    return (UInt16)value;
+                    return (UInt16)(Int16)value;
 
                 default:
                     throw new NotSupportedException("Conversion to a value of type '" + destinationType.ToString() + "' isn't supported");

@@ -26,7 +26,7 @@ namespace Common.TypeConverters.Generics
             }
 
             if (value is Int16 || value is UInt16)
-                returnValue = (E)value;
+                returnValue = (E)Enum.ToObject(typeof(E), value);
 
             return returnValue;
         }
@@ -53,7 +53,7 @@ namespace Common.TypeConverters.Generics
             if (destinationType == typeof(Int16))
                 returnValue = (short)value;
             if (destinationType == typeof(UInt16))
-                returnValue = (ushort)value;
+                returnValue = Convert.ToUInt16(value);
 
             return returnValue;
         }

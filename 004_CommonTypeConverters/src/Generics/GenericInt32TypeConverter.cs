@@ -26,7 +26,7 @@ namespace Common.TypeConverters.Generics
             }
 
             if (value is Int32 || value is UInt32)
-                returnValue = (E)value;
+                returnValue = (E)Enum.ToObject(typeof(E), value);
 
             return returnValue;
         }
@@ -53,7 +53,7 @@ namespace Common.TypeConverters.Generics
             if (destinationType == typeof(Int32))
                 returnValue = (Int32)value;
             if (destinationType == typeof(UInt32))
-                returnValue = (UInt32)value;
+                returnValue = Convert.ToUInt32(value);
 
             return returnValue;
         }

@@ -26,7 +26,7 @@ namespace Common.TypeConverters.Generics
             }
 
             if (value is Int64 || value is UInt64)
-                returnValue = (E)value;
+                returnValue = (E)Enum.ToObject(typeof(E), value);
 
             return returnValue;
         }
@@ -53,7 +53,7 @@ namespace Common.TypeConverters.Generics
             if (destinationType == typeof(Int64))
                 returnValue = (Int64)value;
             if (destinationType == typeof(UInt64))
-                returnValue = (UInt64)value;
+                returnValue = Convert.ToUInt64(value);
 
             return returnValue;
         }
