@@ -72,7 +72,18 @@ namespace BHYT.Server.Bll
         /// <returns>kết quả</returns>
         public bool UpdateUser(NguoiDungEntities nguoiDung)
         {
-            return true;
+            // tìm người dùng cần cập nhật
+            NguoiDung parameter = FindUser(nguoiDung.IdNguoiDung);
+            // nếu không tồn tại người dùng
+            if (parameter == null)
+                return false;
+            // cập nhật thông tin người dùng
+            parameter.TenNguoiDung = nguoiDung.TenNguoiDung;
+            parameter.TenDangNhap = nguoiDung.TenDangNhap;
+            parameter.MatKhau = nguoiDung.MatKhau;
+            parameter.Email = nguoiDung.Email;
+            // lưu vào database
+            return entities.SaveChanges() > 0;
         }
 
         /// <summary>
@@ -82,7 +93,27 @@ namespace BHYT.Server.Bll
         /// <returns>kết quả</returns>
         public bool DeleteUser(NguoiDungEntities nguoiDung)
         {
-            return true;
+            // tìm người dùng cần xóa
+            NguoiDung parameter = FindUser(nguoiDung.IdNguoiDung);
+            // nếu không tồn tại người dùng
+            if (parameter == null)
+                return false;
+            // xóa khỏi database
+            entities.DeleteObject(parameter);
+            return entities.SaveChanges() > 0;
+        }
+
+        /// <summary>
+        /// Tìm người dùng theo id
+        /// </summary>
+        /// <param name="idNguoiDung">Id người dùng</param>
+        /// <returns>người dùng, null nếu không tồn tại</returns>
+        private NguoiDung FindUser(int idNguoiDung)
+        {
+            var query = from a in entities.NguoiDungs
+                        where a.IdNguoiDung == idNguoiDung
+                        select a;
+            return query.FirstOrDefault();
         }
     }
 }

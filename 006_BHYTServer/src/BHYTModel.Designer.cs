@@ -1,16 +1,21 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("BHYTModel", "FK_SendMailTo_Dm_DonVi", "Dm_DonVi", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BHYT.Server.Dm_DonVi), "SendMailTo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BHYT.Server.SendMailTo), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("BHYTModel", "FK_SendMail_NguoiDung", "NguoiDung", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BHYT.Server.NguoiDung), "SendMail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BHYT.Server.SendMail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("BHYTModel", "FK_SendMailTo_SendMail", "SendMail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(BHYT.Server.SendMail), "SendMailTo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BHYT.Server.SendMailTo), true)]
+
 namespace BHYT.Server
 {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class BHYTEntities : System.Data.Objects.ObjectContext
+    public class BHYTEntities : System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Private Fields
     
-        private System.Data.Objects.ObjectSet<Dm_DonVi> _Dm_DonVi;
-        private System.Data.Objects.ObjectSet<NguoiDung> _NguoiDungs;
-        private System.Data.Objects.ObjectSet<SendMail> _SendMails;
-        private System.Data.Objects.ObjectSet<SendMailTo> _SendMailToes;
+        private System.Data.Entity.Core.Objects.ObjectSet<Dm_DonVi> _Dm_DonVi;
+        private System.Data.Entity.Core.Objects.ObjectSet<NguoiDung> _NguoiDungs;
+        private System.Data.Entity.Core.Objects.ObjectSet<SendMail> _SendMails;
+        private System.Data.Entity.Core.Objects.ObjectSet<SendMailTo> _SendMailToes;
 
         #endregion
 
@@ -37,7 +42,7 @@ namespace BHYT.Server
         /// <summary>
         /// Initialize a new BHYTEntities object.
         /// </summary>
-        public BHYTEntities(System.Data.EntityClient.EntityConnection connection) : 
+        public BHYTEntities(System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "BHYTEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
@@ -50,7 +55,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public System.Data.Objects.ObjectSet<Dm_DonVi> Dm_DonVi
+        public System.Data.Entity.Core.Objects.ObjectSet<Dm_DonVi> Dm_DonVi
         {
             get
             {
@@ -65,7 +70,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public System.Data.Objects.ObjectSet<NguoiDung> NguoiDungs
+        public System.Data.Entity.Core.Objects.ObjectSet<NguoiDung> NguoiDungs
         {
             get
             {
@@ -80,7 +85,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public System.Data.Objects.ObjectSet<SendMail> SendMails
+        public System.Data.Entity.Core.Objects.ObjectSet<SendMail> SendMails
         {
             get
             {
@@ -95,7 +100,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public System.Data.Objects.ObjectSet<SendMailTo> SendMailToes
+        public System.Data.Entity.Core.Objects.ObjectSet<SendMailTo> SendMailToes
         {
             get
             {
@@ -152,10 +157,10 @@ namespace BHYT.Server
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BHYTModel", Name="Dm_DonVi")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BHYTModel", Name="Dm_DonVi")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Dm_DonVi : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Dm_DonVi : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -183,7 +188,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MaDonVi
         {
@@ -196,7 +201,7 @@ namespace BHYT.Server
                 if (this._MaDonVi != value)
                 {
                     this.ReportPropertyChanging("MaDonVi");
-                    this._MaDonVi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._MaDonVi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("MaDonVi");
                 }
             }
@@ -206,7 +211,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TenDonVi
         {
@@ -217,7 +222,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("TenDonVi");
-                this._TenDonVi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._TenDonVi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TenDonVi");
             }
         }
@@ -226,7 +231,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Email
         {
@@ -237,7 +242,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("Email");
-                this._Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Email");
             }
         }
@@ -246,7 +251,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string GhiChu
         {
@@ -257,7 +262,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("GhiChu");
-                this._GhiChu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._GhiChu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("GhiChu");
             }
         }
@@ -266,7 +271,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool KichHoat
         {
@@ -277,7 +282,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("KichHoat");
-                this._KichHoat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._KichHoat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("KichHoat");
             }
         }
@@ -290,21 +295,21 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMailTo_Dm_DonVi", "SendMailTo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMailTo_Dm_DonVi", "SendMailTo")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SendMailTo> SendMailToes
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SendMailTo> SendMailToes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SendMailTo>("BHYTModel.FK_SendMailTo_Dm_DonVi", "SendMailTo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SendMailTo>("BHYTModel.FK_SendMailTo_Dm_DonVi", "SendMailTo");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SendMailTo>("BHYTModel.FK_SendMailTo_Dm_DonVi", "SendMailTo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SendMailTo>("BHYTModel.FK_SendMailTo_Dm_DonVi", "SendMailTo", value);
                 }
             }
         }
@@ -316,10 +321,10 @@ namespace BHYT.Server
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BHYTModel", Name="NguoiDung")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BHYTModel", Name="NguoiDung")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class NguoiDung : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class NguoiDung : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -349,7 +354,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdNguoiDung
         {
@@ -362,7 +367,7 @@ namespace BHYT.Server
                 if (this._IdNguoiDung != value)
                 {
                     this.ReportPropertyChanging("IdNguoiDung");
-                    this._IdNguoiDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdNguoiDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdNguoiDung");
                 }
             }
@@ -372,7 +377,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TenNguoiDung
         {
@@ -383,7 +388,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("TenNguoiDung");
-                this._TenNguoiDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._TenNguoiDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TenNguoiDung");
             }
         }
@@ -392,7 +397,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TenDangNhap
         {
@@ -403,7 +408,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("TenDangNhap");
-                this._TenDangNhap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._TenDangNhap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TenDangNhap");
             }
         }
@@ -412,18 +417,18 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] MatKhau
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._MatKhau);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._MatKhau);
             }
             set
             {
                 this.ReportPropertyChanging("MatKhau");
-                this._MatKhau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._MatKhau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MatKhau");
             }
         }
@@ -432,7 +437,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Email
         {
@@ -443,7 +448,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("Email");
-                this._Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Email");
             }
         }
@@ -457,20 +462,20 @@ namespace BHYT.Server
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMail_NguoiDung", "SendMail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMail_NguoiDung", "SendMail")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SendMail> SendMails
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SendMail> SendMails
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SendMail>("BHYTModel.FK_SendMail_NguoiDung", "SendMail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SendMail>("BHYTModel.FK_SendMail_NguoiDung", "SendMail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SendMail>("BHYTModel.FK_SendMail_NguoiDung", "SendMail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SendMail>("BHYTModel.FK_SendMail_NguoiDung", "SendMail", value);
                 }
             }
         }
@@ -481,10 +486,10 @@ namespace BHYT.Server
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BHYTModel", Name="SendMail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BHYTModel", Name="SendMail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SendMail : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SendMail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -514,7 +519,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdSendMail
         {
@@ -527,7 +532,7 @@ namespace BHYT.Server
                 if (this._IdSendMail != value)
                 {
                     this.ReportPropertyChanging("IdSendMail");
-                    this._IdSendMail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdSendMail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdSendMail");
                 }
             }
@@ -537,7 +542,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string From
         {
@@ -548,7 +553,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("From");
-                this._From = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._From = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("From");
             }
         }
@@ -557,7 +562,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string To
         {
@@ -568,7 +573,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("To");
-                this._To = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._To = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("To");
             }
         }
@@ -577,7 +582,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdNguoiGui
         {
@@ -588,7 +593,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("IdNguoiGui");
-                this._IdNguoiGui = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdNguoiGui = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdNguoiGui");
             }
         }
@@ -597,7 +602,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime NgayTao
         {
@@ -608,7 +613,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("NgayTao");
-                this._NgayTao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NgayTao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NgayTao");
             }
         }
@@ -617,7 +622,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> NgayGui
         {
@@ -628,7 +633,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("NgayGui");
-                this._NgayGui = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NgayGui = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NgayGui");
             }
         }
@@ -644,16 +649,16 @@ namespace BHYT.Server
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMail_NguoiDung", "NguoiDung")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMail_NguoiDung", "NguoiDung")]
         public NguoiDung NguoiDung
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NguoiDung>("BHYTModel.FK_SendMail_NguoiDung", "NguoiDung").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NguoiDung>("BHYTModel.FK_SendMail_NguoiDung", "NguoiDung").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NguoiDung>("BHYTModel.FK_SendMail_NguoiDung", "NguoiDung").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NguoiDung>("BHYTModel.FK_SendMail_NguoiDung", "NguoiDung").Value = value;
             }
         }
         /// <summary>
@@ -661,17 +666,17 @@ namespace BHYT.Server
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<NguoiDung> NguoiDungReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<NguoiDung> NguoiDungReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NguoiDung>("BHYTModel.FK_SendMail_NguoiDung", "NguoiDung");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NguoiDung>("BHYTModel.FK_SendMail_NguoiDung", "NguoiDung");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NguoiDung>("BHYTModel.FK_SendMail_NguoiDung", "NguoiDung", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NguoiDung>("BHYTModel.FK_SendMail_NguoiDung", "NguoiDung", value);
                 }
             }
         }
@@ -679,21 +684,21 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMailTo_SendMail", "SendMailTo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMailTo_SendMail", "SendMailTo")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SendMailTo> SendMailToes
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SendMailTo> SendMailToes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SendMailTo>("BHYTModel.FK_SendMailTo_SendMail", "SendMailTo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SendMailTo>("BHYTModel.FK_SendMailTo_SendMail", "SendMailTo");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SendMailTo>("BHYTModel.FK_SendMailTo_SendMail", "SendMailTo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SendMailTo>("BHYTModel.FK_SendMailTo_SendMail", "SendMailTo", value);
                 }
             }
         }
@@ -705,10 +710,10 @@ namespace BHYT.Server
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BHYTModel", Name="SendMailTo")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BHYTModel", Name="SendMailTo")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SendMailTo : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SendMailTo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -736,7 +741,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdSendMailTo
         {
@@ -749,7 +754,7 @@ namespace BHYT.Server
                 if (this._IdSendMailTo != value)
                 {
                     this.ReportPropertyChanging("IdSendMailTo");
-                    this._IdSendMailTo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdSendMailTo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdSendMailTo");
                 }
             }
@@ -759,7 +764,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdSendMail
         {
@@ -770,7 +775,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("IdSendMail");
-                this._IdSendMail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdSendMail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdSendMail");
             }
         }
@@ -779,7 +784,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MaDonVi
         {
@@ -790,7 +795,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("MaDonVi");
-                this._MaDonVi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._MaDonVi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MaDonVi");
             }
         }
@@ -799,7 +804,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EmailDonVi
         {
@@ -810,7 +815,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("EmailDonVi");
-                this._EmailDonVi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._EmailDonVi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("EmailDonVi");
             }
         }
@@ -819,18 +824,18 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] Attachment
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._Attachment);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._Attachment);
             }
             set
             {
                 this.ReportPropertyChanging("Attachment");
-                this._Attachment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Attachment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Attachment");
             }
         }
@@ -839,7 +844,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Subject
         {
@@ -850,7 +855,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("Subject");
-                this._Subject = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Subject = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Subject");
             }
         }
@@ -859,7 +864,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Content
         {
@@ -870,7 +875,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("Content");
-                this._Content = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Content = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Content");
             }
         }
@@ -886,16 +891,16 @@ namespace BHYT.Server
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMailTo_Dm_DonVi", "Dm_DonVi")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMailTo_Dm_DonVi", "Dm_DonVi")]
         public Dm_DonVi Dm_DonVi
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dm_DonVi>("BHYTModel.FK_SendMailTo_Dm_DonVi", "Dm_DonVi").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dm_DonVi>("BHYTModel.FK_SendMailTo_Dm_DonVi", "Dm_DonVi").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dm_DonVi>("BHYTModel.FK_SendMailTo_Dm_DonVi", "Dm_DonVi").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dm_DonVi>("BHYTModel.FK_SendMailTo_Dm_DonVi", "Dm_DonVi").Value = value;
             }
         }
         /// <summary>
@@ -903,17 +908,17 @@ namespace BHYT.Server
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Dm_DonVi> Dm_DonViReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Dm_DonVi> Dm_DonViReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dm_DonVi>("BHYTModel.FK_SendMailTo_Dm_DonVi", "Dm_DonVi");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dm_DonVi>("BHYTModel.FK_SendMailTo_Dm_DonVi", "Dm_DonVi");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Dm_DonVi>("BHYTModel.FK_SendMailTo_Dm_DonVi", "Dm_DonVi", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Dm_DonVi>("BHYTModel.FK_SendMailTo_Dm_DonVi", "Dm_DonVi", value);
                 }
             }
         }
@@ -924,16 +929,16 @@ namespace BHYT.Server
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMailTo_SendMail", "SendMail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BHYTModel", "FK_SendMailTo_SendMail", "SendMail")]
         public SendMail SendMail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SendMail>("BHYTModel.FK_SendMailTo_SendMail", "SendMail").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SendMail>("BHYTModel.FK_SendMailTo_SendMail", "SendMail").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SendMail>("BHYTModel.FK_SendMailTo_SendMail", "SendMail").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SendMail>("BHYTModel.FK_SendMailTo_SendMail", "SendMail").Value = value;
             }
         }
         /// <summary>
@@ -941,17 +946,17 @@ namespace BHYT.Server
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SendMail> SendMailReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SendMail> SendMailReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SendMail>("BHYTModel.FK_SendMailTo_SendMail", "SendMail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SendMail>("BHYTModel.FK_SendMailTo_SendMail", "SendMail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SendMail>("BHYTModel.FK_SendMailTo_SendMail", "SendMail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SendMail>("BHYTModel.FK_SendMailTo_SendMail", "SendMail", value);
                 }
             }
         }
@@ -967,10 +972,10 @@ namespace BHYT.Server
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="BHYTModel", Name="ComplexType1")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="BHYTModel", Name="ComplexType1")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ComplexType1 : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class ComplexType1 : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -992,18 +997,18 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] MatKhau
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._MatKhau);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._MatKhau);
             }
             set
             {
                 this.ReportPropertyChanging("MatKhau");
-                this._MatKhau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._MatKhau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MatKhau");
             }
         }
@@ -1015,10 +1020,10 @@ namespace BHYT.Server
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="BHYTModel", Name="MatKhauType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="BHYTModel", Name="MatKhauType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class MatKhauType : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class MatKhauType : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -1040,7 +1045,7 @@ namespace BHYT.Server
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTimeOffset MatKhau
         {
@@ -1051,7 +1056,7 @@ namespace BHYT.Server
             set
             {
                 this.ReportPropertyChanging("MatKhau");
-                this._MatKhau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MatKhau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MatKhau");
             }
         }
