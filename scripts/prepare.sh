@@ -11,4 +11,4 @@ if [ -n "$missing" ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
 fi
 bash scripts/mariadb.sh
-dotnet build BHYT.sln
+dotnet build BHYT.sln -nologo -v:q
