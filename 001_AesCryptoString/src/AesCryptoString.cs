@@ -160,6 +160,8 @@ namespace AesCryptoString
             //create the static encryptor/decryptor for this instance
             _encryptor = aes.CreateEncryptor();
             _decryptor = aes.CreateDecryptor();
+            //the keys were found and read, so they are verified
+            _wasKeyVerified = true;
         }
        
         /// <summary>
@@ -199,6 +201,8 @@ namespace AesCryptoString
         private void TransformData(ICryptoTransform cryptor, Byte[] input, ref Byte[] output)
         {
             //lets just steal the implementation from MSDN instead of doing it manually
+            //the transforms are static, so one thread at a time
+            lock (cryptor)
             if (cryptor.CanTransformMultipleBlocks)
             {
                 // transform the data
