@@ -17,6 +17,33 @@ namespace BHYT.Tests
     {
     }
 
+    public enum CardLevel : ushort
+    {
+        Top = 7
+    }
+
+    public class CardLevelConverter : GenericInt16TypeConverter<CardLevel>
+    {
+    }
+
+    public enum CardCount : uint
+    {
+        Many = 9
+    }
+
+    public class CardCountConverter : GenericInt32TypeConverter<CardCount>
+    {
+    }
+
+    public enum CardSerial : ulong
+    {
+        Last = 12
+    }
+
+    public class CardSerialConverter : GenericInt64TypeConverter<CardSerial>
+    {
+    }
+
     public class TypeConverterTests
     {
         public static TheoryData<TypeConverter, object, object, bool> EnumConverters => new TheoryData<TypeConverter, object, object, bool>
@@ -74,6 +101,23 @@ namespace BHYT.Tests
             Assert.Throws<NotSupportedException>(() => converter.ConvertFrom(3));
             Assert.Throws<NotSupportedException>(() => converter.ConvertTo(CardKind.Gold, typeof(int)));
             Assert.Throws<InvalidCastException>(() => converter.ConvertTo(3, typeof(short)));
+        }
+
+        public static TheoryData<TypeConverter, object, object, object> UnsignedEnumConverters => new TheoryData<TypeConverter, object, object, object>
+        {
+            { new CardLevelConverter(), CardLevel.Top, (short)7, (ushort)7 },
+            { new CardCountConverter(), CardCount.Many, 9, 9u },
+            { new CardSerialConverter(), CardSerial.Last, 12L, 12UL },
+        };
+
+        [Theory]
+        [MemberData(nameof(UnsignedEnumConverters))]
+        public void GenericConverterMapsSignedAndUnsignedNumbersToAnUnsignedEnum(TypeConverter converter, object value, object signedNumber, object unsignedNumber)
+        {
+            Assert.Equal(value, converter.ConvertFrom(signedNumber));
+            Assert.Equal(value, converter.ConvertFrom(unsignedNumber));
+            Assert.Equal(signedNumber, converter.ConvertTo(value, signedNumber.GetType()));
+            Assert.Equal(unsignedNumber, converter.ConvertTo(value, unsignedNumber.GetType()));
         }
 
         [Fact]

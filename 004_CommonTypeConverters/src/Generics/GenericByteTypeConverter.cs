@@ -27,6 +27,8 @@ namespace Common.TypeConverters.Generics
 
             if (value is byte)
                 returnValue = (E)value;
+            if (value is E)
+                returnValue = (E)value;
 
             return returnValue;
         }
@@ -52,6 +54,10 @@ namespace Common.TypeConverters.Generics
 
             if (destinationType == typeof(byte))
                 returnValue = (byte)value;
+            if (destinationType == typeof(E))
+                returnValue = value;
+            if (destinationType == typeof(DBNull))
+                returnValue = DBNull.Value;
 
             return returnValue;
         }

@@ -27,6 +27,8 @@ namespace Common.TypeConverters.Generics
 
             if (value is Int16 || value is UInt16)
                 returnValue = (E)Enum.ToObject(typeof(E), value);
+            if (value is E)
+                returnValue = (E)value;
 
             return returnValue;
         }
@@ -51,9 +53,13 @@ namespace Common.TypeConverters.Generics
             }
 
             if (destinationType == typeof(Int16))
-                returnValue = (short)value;
+                returnValue = Convert.ToInt16(value);
             if (destinationType == typeof(UInt16))
                 returnValue = Convert.ToUInt16(value);
+            if (destinationType == typeof(E))
+                returnValue = value;
+            if (destinationType == typeof(DBNull))
+                returnValue = DBNull.Value;
 
             return returnValue;
         }

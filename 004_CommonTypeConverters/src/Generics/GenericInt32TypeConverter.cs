@@ -27,6 +27,8 @@ namespace Common.TypeConverters.Generics
 
             if (value is Int32 || value is UInt32)
                 returnValue = (E)Enum.ToObject(typeof(E), value);
+            if (value is E)
+                returnValue = (E)value;
 
             return returnValue;
         }
@@ -51,9 +53,13 @@ namespace Common.TypeConverters.Generics
             }
 
             if (destinationType == typeof(Int32))
-                returnValue = (Int32)value;
+                returnValue = Convert.ToInt32(value);
             if (destinationType == typeof(UInt32))
                 returnValue = Convert.ToUInt32(value);
+            if (destinationType == typeof(E))
+                returnValue = value;
+            if (destinationType == typeof(DBNull))
+                returnValue = DBNull.Value;
 
             return returnValue;
         }

@@ -27,6 +27,8 @@ namespace Common.TypeConverters.Generics
 
             if (value is Int64 || value is UInt64)
                 returnValue = (E)Enum.ToObject(typeof(E), value);
+            if (value is E)
+                returnValue = (E)value;
 
             return returnValue;
         }
@@ -51,9 +53,13 @@ namespace Common.TypeConverters.Generics
             }
 
             if (destinationType == typeof(Int64))
-                returnValue = (Int64)value;
+                returnValue = Convert.ToInt64(value);
             if (destinationType == typeof(UInt64))
                 returnValue = Convert.ToUInt64(value);
+            if (destinationType == typeof(E))
+                returnValue = value;
+            if (destinationType == typeof(DBNull))
+                returnValue = DBNull.Value;
 
             return returnValue;
         }
