@@ -25,9 +25,7 @@ namespace Common.TypeConverters.Generics
                 throw new NotSupportedException(String.Format("Cannot convert from type of {0} to type of {1}.", value.GetType().FullName, typeof(E).FullName));
             }
 
-            if (value is byte)
-                returnValue = (E)value;
-            if (value is E)
+            if (value is byte || value is E)
                 returnValue = (E)value;
 
             return returnValue;
