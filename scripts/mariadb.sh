@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts MariaDB on 127.0.0.1:3306 unless it is up, then creates the database bhyt, its user
-# bhyt (password bhyt) and the tables of 006_BHYTServer/src/BHYTModel.sql. Safe to run again.
+# bhyt (password bhyt) and the tables of BHYT.Server/BHYTModel.sql. Safe to run again.
 set -e
 cd "$(dirname "$0")/.."
 data=/var/lib/bhyt-mariadb
@@ -18,4 +18,4 @@ CREATE DATABASE IF NOT EXISTS bhyt CHARACTER SET utf8mb4;
 CREATE USER IF NOT EXISTS 'bhyt'@'127.0.0.1' IDENTIFIED VIA mysql_native_password USING PASSWORD('bhyt');
 GRANT ALL ON bhyt.* TO 'bhyt'@'127.0.0.1';
 SQL
-mariadb --socket=$sock -u root bhyt < 006_BHYTServer/src/BHYTModel.sql
+mariadb --socket=$sock -u root bhyt < BHYT.Server/BHYTModel.sql
