@@ -1,6 +1,6 @@
 // Stand-in for DevExpress WPF 11.1 (DXperience), which no package registry serves. It lets the
 // BHYT client's XAML and code compile and lay out: only the types and members that
-// mainwindow.xaml, ucRichEditor.xaml and their code use, on plain WPF base classes, with none of
+// MainWindow.xaml, ucRichEditor.xaml and their code use, on plain WPF base classes, with none of
 // DevExpress's own behaviour. On Windows, reference the real DevExpress 11.1 assemblies instead.
 using System.Collections.ObjectModel;
 using System.Windows;
