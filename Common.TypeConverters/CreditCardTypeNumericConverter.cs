@@ -33,8 +33,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            CreditCardType returnValue = CreditCardType.VISA;
-            return returnValue;
+            return CreditCardType.VISA;
         }
 
         public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destinationType)

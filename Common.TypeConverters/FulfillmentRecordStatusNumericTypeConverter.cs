@@ -30,8 +30,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            FulfillmentRecordStatus returnValue = FulfillmentRecordStatus.Pending;
-            return returnValue;
+            return FulfillmentRecordStatus.Pending;
         }
 
         public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destinationType)

@@ -33,8 +33,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            int returnValue = 0;
-            return returnValue;
+            return 0;
         }
     }
 }

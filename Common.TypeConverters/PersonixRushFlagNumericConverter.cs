@@ -33,8 +33,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            PersonixRushFlag returnValue = new PersonixRushFlag();
-            return returnValue;
+            return new PersonixRushFlag();
         }
 
         public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destinationType)

@@ -28,8 +28,7 @@ namespace Common.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            PrepaidCardStatus returnValue = PrepaidCardStatus.Good;
-            return returnValue;
+            return PrepaidCardStatus.Good;
         }
 
         public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destinationType)

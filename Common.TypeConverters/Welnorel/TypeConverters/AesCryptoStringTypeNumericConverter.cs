@@ -36,7 +36,7 @@ namespace Welnorel.TypeConverters
             switch (value.GetType().FullName)
             {
                 case "System.Byte[]":
-                    returnValue = (AesCryptoString.AesCryptoString)((byte[])value);
+                    returnValue = (byte[])value;
                     break;
 
                 // Return null if the value is a DBNull
@@ -52,8 +52,7 @@ namespace Welnorel.TypeConverters
 
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues)
         {
-            AesCryptoString.AesCryptoString returnValue = new AesCryptoString.AesCryptoString(true);
-            return returnValue;
+            return new AesCryptoString.AesCryptoString(true);
         }
 
         public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destinationType)
@@ -68,7 +67,7 @@ namespace Welnorel.TypeConverters
                     break;
             }
 
-            byte[] returnValue = (byte[])((AesCryptoString.AesCryptoString)value);
+            byte[] returnValue = (AesCryptoString.AesCryptoString)value;
 
             switch (destinationType.FullName)
             {
